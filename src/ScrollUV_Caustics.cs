@@ -1,0 +1,20 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public partial class ScrollUV_Caustics : MonoBehaviour
+{
+	public ScrollUV_Caustics()
+	{
+		scrollSpeed_X = 0.5f;
+		scrollSpeed_Y = 0.5f;
+	}
+
+	public virtual void Update()
+	{
+		// The offset grows without bound: at 0.5 per second, it reaches 30 after a minute.
+		float num = Time.time * scrollSpeed_X;
+		float num2 = Time.time * scrollSpeed_Y;
+		GetComponent<Renderer>().material.mainTextureOffset = new Vector2(num, num2);
+	}
+}
