@@ -5,6 +5,8 @@ using UnityEngine;
 [Serializable]
 public partial class FlickerLight : MonoBehaviour
 {
+	public bool flickering;
+
 	public FlickerLight()
 	{
 		flickering = true;

@@ -4,6 +4,9 @@ using UnityEngine;
 [Serializable]
 public partial class ScrollUV_Caustics : MonoBehaviour
 {
+	public float scrollSpeed_X;
+	public float scrollSpeed_Y;
+
 	public ScrollUV_Caustics()
 	{
 		scrollSpeed_X = 0.5f;

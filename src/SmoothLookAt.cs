@@ -4,6 +4,10 @@ using UnityEngine;
 [Serializable]
 public partial class SmoothLookAt : MonoBehaviour
 {
+	public Transform target;
+	public float damping;
+	public bool smooth;
+
 	public SmoothLookAt()
 	{
 		damping = 6f;
