@@ -16,8 +16,6 @@ public partial class ScrollUV_Caustics : MonoBehaviour
 	public virtual void Update()
 	{
 		// The offset grows without bound: at 0.5 per second, it reaches 30 after a minute.
-		float num = Time.time * scrollSpeed_X;
-		float num2 = Time.time * scrollSpeed_Y;
-		GetComponent<Renderer>().material.mainTextureOffset = new Vector2(num, num2);
+		GetComponent<Renderer>().material.mainTextureOffset = new Vector2(Time.time * scrollSpeed_X, Time.time * scrollSpeed_Y);
 	}
 }
